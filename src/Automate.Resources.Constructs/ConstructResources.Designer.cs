@@ -22,8 +22,7 @@ namespace Automate.Resources.Constructs
             {
                 if (null == resourceMan)
                 {
-                    var temp = new global::System.Resources.ResourceManager("Automate.Resources.Constructs.R", typeof(ConstructResources).Assembly);
-                    resourceMan = temp;
+                    resourceMan = new global::System.Resources.ResourceManager("Automate.Resources.Constructs.R", typeof(ConstructResources).Assembly);
                 }
 
                 return resourceMan;
