@@ -22,7 +22,8 @@ namespace Automate.Resources.Constructs
             {
                 if (null == resourceMan)
                 {
-                    resourceMan = new global::System.Resources.ResourceManager("Automate.Resources.Constructs.R", typeof(ConstructResources).Assembly);
+                    var temp = new global::System.Resources.ResourceManager("Automate.Resources.Constructs.R", typeof(ConstructResources).Assembly);
+                    resourceMan = temp;
                 }
 
                 return resourceMan;
